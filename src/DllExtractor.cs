@@ -8,9 +8,9 @@ namespace easyIcon
     internal partial class DllExtractor
     {
 
-        private static string ResourceName1;
-        private static string ResourceName2;
-        private static string ResourceName3;
+        private static string ResourceName1 = "easyIconFun.dll";
+        private static string ResourceName2 = "sciPay.dll";
+        private static string ResourceName3 = "sciUpdate.dll";
 
         public static void ExtractAll()
         {

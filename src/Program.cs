@@ -1,0 +1,13 @@
+using System;
+
+namespace easyIcon
+{
+    static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+            DllExtractor.ExtractAll();
+        }
+    }
+}
